@@ -13,8 +13,18 @@ namespace Bauble
 		/// </summary>
 		public AppSettings()
 		{
-			// Loads AppSettings.xaml, which declares no content, so this window shows empty.
+			// Loads AppSettings.xaml, whose one Button opens the theme editor.
 			InitializeComponent();
+			Title = "Settings";
+			SizeToContent = SizeToContent.WidthAndHeight;
+		}
+
+		/// <summary>
+		/// Opens the theme editor, owned by this window.
+		/// </summary>
+		private void ThemeEditor_Click(object sender, RoutedEventArgs e)
+		{
+			new ThemeEditor { Owner = this }.Show();
 		}
 	}
 }
